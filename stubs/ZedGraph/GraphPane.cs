@@ -84,14 +84,20 @@ namespace ZedGraph
             using (Font font = new Font(FontFamily.GenericSansSerif, 8))
             {
                 Rectangle plot = Rectangle.FromLTRB(bounds.Left + 10 + AxisWidth * YAxisList.Count, bounds.Top + 30,
-                    bounds.Right - 20, bounds.Bottom - 40);
+                    bounds.Right - 45, bounds.Bottom - 40);
                 if (plot.Width <= 0 || plot.Height <= 0)
                     return;
-                g.DrawString(Title.Text, font, Brushes.Black, bounds.Left + bounds.Width / 2, bounds.Top + 2);
+                g.DrawString(Title.Text, font, Brushes.Black, bounds.Left + bounds.Width / 2, bounds.Top + 16);
                 g.DrawRectangle(Pens.Black, plot);
 
+                float titleX = bounds.Left + 5;
                 for (int i = 0; i < YAxisList.Count; i++)
+                {
                     DrawYAxis(g, font, plot, YAxisList[i], plot.Left - AxisWidth * i, AxisColor(i));
+                    using (Brush brush = new SolidBrush(AxisColor(i)))
+                        g.DrawString(YAxisList[i].Title.Text, font, brush, titleX, bounds.Top + 2);
+                    titleX += g.MeasureString(YAxisList[i].Title.Text, font).Width + 10;
+                }
                 DrawXAxis(g, font, plot);
 
                 g.SetClip(plot);
@@ -126,7 +132,6 @@ namespace ZedGraph
             using (Brush brush = new SolidBrush(color))
             {
                 g.DrawLine(pen, x, plot.Top, x, plot.Bottom);
-                g.DrawString(axis.Title.Text, font, brush, x - AxisWidth + 5, plot.Top - 28);
                 for (int tick = 0; tick <= 5; tick++)
                 {
                     double value = axis.Scale.Min + (axis.Scale.Max - axis.Scale.Min) * tick / 5;

@@ -241,7 +241,7 @@ namespace DPFilterTester
             serialPort.PortName = cbActiveInterfaces.SelectedItem.ToString();
             serialPort.BaudRate = Convert.ToInt32(communicationSettings.ComSetting["BaudRate"]);
             serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), communicationSettings.ComSetting["Parity"]);
-            serialPort.DataBits = 8;
+            serialPort.DataBits = Convert.ToInt32(communicationSettings.ComSetting["DataBits"]);
             serialPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), communicationSettings.ComSetting["StopBits"]);
 
             // Open port.

@@ -36,6 +36,7 @@ namespace DPFilterTester.Views
             this.tbRaport.ReadOnly = true;
             this.tbRaport.Size = new System.Drawing.Size(380, 420);
             this.tbRaport.TabIndex = 0;
+            this.tbRaport.TabStop = false;
             this.tbRaport.Name = "tbRaport";
             // 
             // lbBefore
