@@ -513,6 +513,7 @@ namespace DPFilterTester
                     Invalidate();
                 }
             }
+            gbCustomerInfo.Invalidate();
         }
         private void BtnSearchCustomer_Click(object sender, EventArgs e)
         {
@@ -617,7 +618,7 @@ namespace DPFilterTester
         #region TopMenu
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
 
         #endregion

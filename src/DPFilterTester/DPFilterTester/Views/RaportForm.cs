@@ -80,16 +80,17 @@ namespace DPFilterTester.Views
                         y += 16;
                     }
 
-                    foreach (string graphPath in new[] { graphBeforePath, graphAfterPath })
+                    foreach (var (caption, graphPath) in new[] { (lbBefore.Text, graphBeforePath), (lbAfter.Text, graphAfterPath) })
                     {
                         if (File.Exists(graphPath))
                         {
                             using (XImage image = XImage.FromFile(graphPath))
                             {
+                                graphics.DrawString(caption, font, XBrushes.Black, 50, y + 10);
                                 double width = page.Width.Point - 100;
                                 double height = width * image.PixelHeight / image.PixelWidth;
-                                graphics.DrawImage(image, 50, y, width, height);
-                                y += height + 10;
+                                graphics.DrawImage(image, 50, y + 16, width, height);
+                                y += height + 26;
                             }
                         }
                     }
