@@ -8,7 +8,7 @@ namespace ZedGraph
 {
     public enum AxisType { Linear, DateAsOrdinal }
 
-    public enum DateUnit { Second, Minute, Hour, Day }
+    public enum DateUnit { Minute }
 
     public enum SymbolType { None }
 

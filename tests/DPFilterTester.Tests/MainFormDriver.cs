@@ -28,9 +28,7 @@ namespace DPFilterTester.Tests
         static MainFormDriver()
         {
             // The charts go to the user's documents folder: a folder of the tests' own here.
-            string home = Path.Combine(Path.GetTempPath(), "dpfiltertester-tests-home");
-            Directory.CreateDirectory(home);
-            Environment.SetEnvironmentVariable("HOME", home);
+            typeof(AppFileStreams).GetProperty("DocumentFilePath").SetValue(null, Path.Combine(Path.GetTempPath(), "dpfiltertester-tests-documents"));
             DocumentsFolder = Path.Combine(AppFileStreams.DocumentFilePath, AppFileStreams.DocumentFolderName);
         }
 
