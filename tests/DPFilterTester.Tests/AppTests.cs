@@ -20,11 +20,6 @@ namespace DPFilterTester.Tests
     /// </summary>
     public class AppTests
     {
-        private static T Control<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static string[] TabNames(MainFormDriver app)
         {
             return app.Get<TabControl>("tabControl").TabPages.Cast<TabPage>().Select(page => page.Name).ToArray();
@@ -70,16 +65,16 @@ namespace DPFilterTester.Tests
 
             MainFormDriver.AnswerDialogs(() => app.Click("BtnSettings_Click"), dialog =>
             {
-                shownBaudRate = (string)Control<ComboBox>(dialog, "cbBaudRate").SelectedItem;
-                Control<ComboBox>(dialog, "cbBaudRate").SelectedItem = "19200";
-                Control<ComboBox>(dialog, "cbDataBits").SelectedItem = "7";
-                Control<ComboBox>(dialog, "cbParity").SelectedItem = "Even";
-                Control<ComboBox>(dialog, "cbStopBits").SelectedItem = "Two";
+                shownBaudRate = (string)MainFormDriver.Field<ComboBox>(dialog, "cbBaudRate").SelectedItem;
+                MainFormDriver.Field<ComboBox>(dialog, "cbBaudRate").SelectedItem = "19200";
+                MainFormDriver.Field<ComboBox>(dialog, "cbDataBits").SelectedItem = "7";
+                MainFormDriver.Field<ComboBox>(dialog, "cbParity").SelectedItem = "Even";
+                MainFormDriver.Field<ComboBox>(dialog, "cbStopBits").SelectedItem = "Two";
                 MainFormDriver.Click(dialog, "BtnSave_Click");
             });
             MainFormDriver.AnswerDialogs(() => app.Click("BtnSettings_Click"), dialog =>
             {
-                Control<ComboBox>(dialog, "cbBaudRate").SelectedItem = "1200";
+                MainFormDriver.Field<ComboBox>(dialog, "cbBaudRate").SelectedItem = "1200";
                 MainFormDriver.Click(dialog, "BtnCancel_Click");
             });
 
@@ -145,12 +140,12 @@ namespace DPFilterTester.Tests
 
             MainFormDriver.AnswerDialogs(() => app.Click("KalibracjaToolStripMenuItem_Click"), dialog =>
             {
-                Control<ComboBox>(dialog, "cbSensors").SelectedIndex = 1;
-                DataGridView points = Control<DataGridView>(dialog, "dgvPoints");
+                MainFormDriver.Field<ComboBox>(dialog, "cbSensors").SelectedIndex = 1;
+                DataGridView points = MainFormDriver.Field<DataGridView>(dialog, "dgvPoints");
                 points.Rows.Clear();
                 points.Rows.Add("100", "50");
                 MainFormDriver.Click(dialog, "BtnSave_Click");
-                refusal = Control<Label>(dialog, "lbStatus").Text;
+                refusal = MainFormDriver.Field<Label>(dialog, "lbStatus").Text;
                 points.Rows.Add("0", "10");
                 points.Rows.Add("200", "60");
                 MainFormDriver.Click(dialog, "BtnSave_Click");
@@ -176,8 +171,8 @@ namespace DPFilterTester.Tests
 
             MainFormDriver.AnswerDialogs(() => app.Click("OpcjeToolStripMenuItem_Click"), dialog =>
             {
-                Control<TextBox>(dialog, "tbName").Text = "Auto-Serwis Łódź";
-                Control<TextBox>(dialog, "tbCity").Text = "Łódź";
+                MainFormDriver.Field<TextBox>(dialog, "tbName").Text = "Auto-Serwis Łódź";
+                MainFormDriver.Field<TextBox>(dialog, "tbCity").Text = "Łódź";
                 MainFormDriver.Click(dialog, "BtnSave_Click");
             });
 
@@ -213,7 +208,7 @@ namespace DPFilterTester.Tests
             app.SelectRow(0);
             List<string> shown = MainFormDriver.AnswerDialogs(() => app.Click("BtnRaport_Click"), dialog =>
             {
-                raport = Control<TextBox>(dialog, "tbRaport").Text;
+                raport = MainFormDriver.Field<TextBox>(dialog, "tbRaport").Text;
                 MainFormDriver.Click(dialog, "BtnSavePdf_Click");
                 dialog.Close();
             });

@@ -50,9 +50,14 @@ namespace DPFilterTester.Tests
             Pump(300);
         }
 
+        public static T Field<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, Members).GetValue(owner);
+        }
+
         public T Get<T>(string field)
         {
-            return (T)Form.GetType().GetField(field, Members).GetValue(Form);
+            return Field<T>(Form, field);
         }
 
         public static void Click(object form, string handler)
