@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts DPFilterTester on this machine with the board stand-in: builds everything, joins a
 # pseudo-terminal linked as /dev/ttyUSB9 (or $BOARD_PORT) to the board stand-in with socat, and
-# runs the program through the launcher from its output folder, with the ptyfix library preloaded.
+# runs the program through the launcher from its output folder, with the ptyfix library preloaded
+# and the Device Manager stand-in (stubs/devmgmt) first on its PATH.
 # The board prints each command it gets here. Linking under /dev needs root.
 set -eu
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -16,4 +17,4 @@ trap 'kill $socat_pid 2>/dev/null' EXIT
 while [ ! -e "$port" ]; do sleep 0.1; done
 
 cd "$root/src/bin/Debug/net48"
-LD_PRELOAD="$root/stubs/ptyfix/libptyfix.so" mono "$root/stubs/launcher/bin/Debug/net48/Launcher.exe" DPFilterTester.exe
+PATH="$root/stubs/devmgmt:$PATH" LD_PRELOAD="$root/stubs/ptyfix/libptyfix.so" mono "$root/stubs/launcher/bin/Debug/net48/Launcher.exe" DPFilterTester.exe

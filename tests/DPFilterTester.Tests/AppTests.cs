@@ -3,6 +3,7 @@ using DPFilterTester.Data.Interfaces;
 using DPFilterTester.Files;
 using DPFilterTester.Model;
 using DPFilterTester.Model.Interfaces;
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -16,7 +17,8 @@ namespace DPFilterTester.Tests
 {
     /// <summary>
     /// The jobs that need no board: start, communication settings, customers, calibration,
-    /// company options and the report, each through MainForm and the dialogs it opens.
+    /// company options, the report and the device manager, each through MainForm and the dialogs
+    /// it opens.
     /// </summary>
     public class AppTests
     {
@@ -165,7 +167,7 @@ namespace DPFilterTester.Tests
         }
 
         [Fact]
-        public void CompanyOptions_AreSavedToCompanyFile_AndShownInTheReport()
+        public void CompanyOptions_AreSavedToCompanyFile_AndKeptByTheForm()
         {
             MainFormDriver app = new MainFormDriver();
 
@@ -180,6 +182,23 @@ namespace DPFilterTester.Tests
             Assert.Equal("Auto-Serwis Łódź", saved.Name);
             Assert.Equal("Łódź", saved.City);
             Assert.Equal("Auto-Serwis Łódź", app.Get<ICompany>("company").Name);
+        }
+
+        [Fact]
+        public void DeviceManagerButton_StartsTheDeviceManagerOnThePath()
+        {
+            MainFormDriver app = new MainFormDriver();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            string standIn = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "devmgmt"));
+            Environment.SetEnvironmentVariable("PATH", standIn + Path.PathSeparator + path);
+            try
+            {
+                Assert.Null(Record.Exception(() => app.Click("BtnWindowsDeviceMenager_Click")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]
