@@ -51,8 +51,8 @@ namespace DPFilterTester.Data.Communication
         public const int RET_ECHO = (COMMON_BASE + 15);
         public const int CMD_ENTERBL = (COMMON_BASE + 16);
         public const int CMD_LEAVEBL = (COMMON_BASE + 17);
-        public const int CMD_WREEPROM = (COMMON_BASE + 24);
-        public const int RET_WREEPROM = (COMMON_BASE + 24);
+        public const int CMD_WREEPROM = (COMMON_BASE + 18);
+        public const int RET_WREEPROM = (COMMON_BASE + 18);
         public const int CMD_RDEEPROM = (COMMON_BASE + 19);
         public const int RET_RDEEPROM = (COMMON_BASE + 19);
         public const int CMD_PORT_SET = (COMMON_BASE + 23);

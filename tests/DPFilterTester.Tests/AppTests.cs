@@ -62,7 +62,19 @@ namespace DPFilterTester.Tests
         [Fact]
         public void CommunicationSettings_ConfirmedOnesAreAppliedOnConnect_CancelChangesNothing()
         {
-            MainFormDriver app = new MainFormDriver();
+            // A comment beside the settings in the file is read past.
+            string settingsFile = Path.Combine("Files", "CommunicationSettings.xml");
+            string settings = File.ReadAllText(settingsFile);
+            File.WriteAllText(settingsFile, settings.Replace("<Port>", "<!-- RS-232 --><Port>"));
+            MainFormDriver app;
+            try
+            {
+                app = new MainFormDriver();
+            }
+            finally
+            {
+                File.WriteAllText(settingsFile, settings);
+            }
             string shownBaudRate = null;
 
             MainFormDriver.AnswerDialogs(() => app.Click("BtnSettings_Click"), dialog =>

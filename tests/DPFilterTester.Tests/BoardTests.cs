@@ -125,9 +125,12 @@ namespace DPFilterTester.Tests
         }
 
         [Fact]
-        public void Stop_DuringATest_SwitchesTheOutputsOffAndEndsTheTest()
+        public void Stop_DuringATest_SwitchesTheOutputsOffAndEndsTheTest_WhichIsNotAddedToACustomer()
         {
             app.Form.TestLengthMs = 60000;
+            AppTests.FillCustomer(app, "Jan", "Kowalski", "Skoda", "01.12.2026");
+            app.Click("BtnSaveCustomer_Click");
+            app.Get<List<Customer>>("customers")[0].testData.MeasureBeforeFlow = 120.5;
             Connect();
             int seen = board.Outputs.Count;
 
@@ -139,6 +142,27 @@ namespace DPFilterTester.Tests
             Assert.False(app.Form.IsClickedBtnMeasureAfter);
             Assert.False(app.Get<Timer>("timerTestLength").Enabled);
             Assert.True(app.Get<Button>("btnMeasureAfter").Enabled);
+
+            app.Get<TabControl>("tabControl").SelectedTab = app.Get<TabPage>("pageRaport");
+            app.SelectRow(0);
+            app.Click("BtnAddTestToCustomer_Click");
+            Assert.Equal(120.5, app.Get<List<Customer>>("customers")[0].testData.MeasureBeforeFlow);
+        }
+
+        [Theory]
+        [InlineData("BtnMeasureBefore_Click")]
+        [InlineData("BtnMeasureAfter_Click")]
+        public void Test_StartsWithTheFanAlreadyOn(string measure)
+        {
+            app.Form.TestLengthMs = 60000;
+            Connect();
+            int seen = board.Outputs.Count;
+
+            app.Click("BtnFan_Click");
+            app.Click(measure);
+
+            Assert.Equal(new[] { "4", "12" }, OutputsAfter(seen, 2));
+            Assert.True(app.Get<Timer>("timerTestLength").Enabled);
         }
     }
 }

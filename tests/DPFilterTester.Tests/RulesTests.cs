@@ -23,5 +23,18 @@ namespace DPFilterTester.Tests
 
             Assert.Equal(expected, Interpolation.CalculateInterpolation(value, sensor), 6);
         }
+
+        [Fact]
+        public void Interpolation_PassesAPairOfOneActualValue_AndASinglePointIsNoFault()
+        {
+            Sensor sensor = new Sensor();
+            sensor.CalibrationPoints.Add(new ReferencePoint() { Actual = 0, Reference = 0 });
+            sensor.CalibrationPoints.Add(new ReferencePoint() { Actual = 0, Reference = 5 });
+            sensor.CalibrationPoints.Add(new ReferencePoint() { Actual = 10, Reference = 105 });
+            Assert.Equal(55, Interpolation.CalculateInterpolation(5, sensor), 6);
+
+            sensor.CalibrationPoints.RemoveRange(1, 2);
+            Assert.Null(Record.Exception(() => Interpolation.CalculateInterpolation(5, sensor)));
+        }
     }
 }

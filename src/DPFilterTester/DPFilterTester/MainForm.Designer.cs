@@ -247,7 +247,7 @@ namespace DPFilterTester
             this.tbPressureUnits.TabIndex = 30;
             this.tbPressureUnits.Text = "bar";
             this.tbPressureUnits.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.myToolTip.SetToolTip(this.tbPressureUnits, "Przepływomierz");
+            this.myToolTip.SetToolTip(this.tbPressureUnits, "Czujnik ciśnienia");
             // 
             // tbPressureSensor
             // 
@@ -383,7 +383,7 @@ namespace DPFilterTester
             this.tbTemperatureUnits.TabIndex = 29;
             this.tbTemperatureUnits.Text = "°C";
             this.tbTemperatureUnits.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.myToolTip.SetToolTip(this.tbTemperatureUnits, "Przepływomierz");
+            this.myToolTip.SetToolTip(this.tbTemperatureUnits, "Czujnik temperatury");
             // 
             // btnWindowsDeviceMenager
             // 

@@ -110,6 +110,7 @@ namespace DPFilterTester
             fanAnimation.Add(new Bitmap(Resources.blower2));
             fanAnimation.Add(new Bitmap(Resources.blower3));
 
+            SynchronizationContext uiContext = SynchronizationContext.Current;
             new Thread(() =>
             {
                 try
@@ -125,19 +126,25 @@ namespace DPFilterTester
                 try
                 {
                     customers = DataXml.DeSerializeObject<List<Customer>>(AppFileStreams.CustomerBaseFilePath);
-                    AddCollumsNameInCustomersGridView();
-                    FillCustomersGridView();
-                    CustomerKey = customers[customers.Count - 1].Key;
+                    uiContext.Send(state =>
+                    {
+                        AddCollumsNameInCustomersGridView();
+                        FillCustomersGridView();
+                    }, null);
+                    CustomerKey = customers.Count > 0 ? customers[customers.Count - 1].Key : 0;
                 }
                 catch (Exception)
                 {
                     DataXml.CreateDefaultXmlCustomersBaseFile(customers);
                     customers = DataXml.DeSerializeObject<List<Customer>>(AppFileStreams.CustomerBaseFilePath);
-                    if (CustomersGridView.Columns.Count == 0)
+                    uiContext.Send(state =>
                     {
-                        AddCollumsNameInCustomersGridView();
-                    }
-                    FillCustomersGridView();
+                        if (CustomersGridView.Columns.Count == 0)
+                        {
+                            AddCollumsNameInCustomersGridView();
+                        }
+                        FillCustomersGridView();
+                    }, null);
                 }
 
                 try
@@ -184,8 +191,10 @@ namespace DPFilterTester
         {
             foreach (Rectangle rectangle in rectanglesForTextBoxes)
             {
-                Pen p = new Pen(Color.Red, 3);
-                e.Graphics.DrawRectangle(p, rectangle);
+                using (Pen p = new Pen(Color.Red, 3))
+                {
+                    e.Graphics.DrawRectangle(p, rectangle);
+                }
             }
         }
 
@@ -322,6 +331,7 @@ namespace DPFilterTester
                     IsClickedBtnMeasureAfter = false;
 
                     timerTestLength.Stop();
+                    testDataModel = null;
 
                     btnMeasureAfter.Enabled = true;
                     btnMeasureBefore.Enabled = true;
@@ -349,7 +359,10 @@ namespace DPFilterTester
 
                 if (IsClickedBtnMeasureAfter && (!IsClickedBtnFan || !IsClickedBtnHeater))
                 {
-                    RunFan();
+                    if (!IsClickedBtnFan)
+                    {
+                        RunFan();
+                    }
                     RunHeater();
                 }
                 if (IsClickedBtnMeasureAfter && IsClickedBtnFan && IsClickedBtnHeater)
@@ -362,6 +375,7 @@ namespace DPFilterTester
                     BtnHeater1.Enabled = false;
                     btnHeater2.Enabled = false;
 
+                    timerTestLength.Tick -= new EventHandler(TimerTestLength_Tick);
                     timerTestLength.Tick += new EventHandler(TimerTestLength_Tick);
                     timerTestLength.Interval = TestLengthMs;
                     timerTestLength.Start();
@@ -383,7 +397,10 @@ namespace DPFilterTester
 
                 if (IsClickedBtnMeasureBefore && (!IsClickedBtnFan || !IsClickedBtnHeater))
                 {
-                    RunFan();
+                    if (!IsClickedBtnFan)
+                    {
+                        RunFan();
+                    }
                     RunHeater();
                 }
                 if (IsClickedBtnMeasureBefore && IsClickedBtnFan && IsClickedBtnHeater)
@@ -396,6 +413,7 @@ namespace DPFilterTester
                     BtnHeater1.Enabled = false;
                     btnHeater2.Enabled = false;
 
+                    timerTestLength.Tick -= new EventHandler(TimerTestLength_Tick);
                     timerTestLength.Tick += new EventHandler(TimerTestLength_Tick);
                     timerTestLength.Interval = TestLengthMs;
                     timerTestLength.Start();
@@ -673,8 +691,11 @@ namespace DPFilterTester
             {
                 try
                 {
-                    testDataModel.Sensor1.Add(sensors[0].ActualValue);
-                    testDataModel.Sensor2.Add(sensors[1].ActualValue);
+                    lock (testDataModel)
+                    {
+                        testDataModel.Sensor1.Add(sensors[0].ActualValue);
+                        testDataModel.Sensor2.Add(sensors[1].ActualValue);
+                    }
                 }
                 catch (Exception)
                 {
@@ -713,9 +734,12 @@ namespace DPFilterTester
                 panTestOn2.BackColor = Color.Transparent;
 
 
-                testDataModel.MeasureBeforeFlow = Math.Round(testDataModel.Sensor1.Average(), 3);
+                lock (testDataModel)
+                {
+                    testDataModel.MeasureBeforeFlow = Math.Round(testDataModel.Sensor1.Average(), 3);
 
-                testDataModel.MeasureBeforePressure = Math.Round(testDataModel.Sensor2.Average(), 3);
+                    testDataModel.MeasureBeforePressure = Math.Round(testDataModel.Sensor2.Average(), 3);
+                }
             }
 
             if (IsClickedBtnMeasureAfter)
@@ -735,9 +759,12 @@ namespace DPFilterTester
                 panTestOn2.BackColor = Color.Transparent;
 
 
-                testDataModel.MeasureAfterFlow = Math.Round(testDataModel.Sensor1.Average(), 3);
+                lock (testDataModel)
+                {
+                    testDataModel.MeasureAfterFlow = Math.Round(testDataModel.Sensor1.Average(), 3);
 
-                testDataModel.MeasureAfterPressure = Math.Round(testDataModel.Sensor2.Average(), 3);
+                    testDataModel.MeasureAfterPressure = Math.Round(testDataModel.Sensor2.Average(), 3);
+                }
 
 
 

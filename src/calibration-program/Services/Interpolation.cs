@@ -9,9 +9,9 @@ namespace DPFilterTester.Data
         public static double CalculateInterpolation(double value, DPFilterTester.Model.Sensor sensor)
         {
             double calculatedValue = 0;
-            for (int i = 0; i <= sensor.CalibrationPoints.Count - 1; ++i)
+            for (int i = 0; i < sensor.CalibrationPoints.Count - 1; ++i)
             {
-                if (sensor.CalibrationPoints[i].Actual == sensor.CalibrationPoints[i + 1].Actual)
+                if (sensor.CalibrationPoints[i].Actual == sensor.CalibrationPoints[i + 1].Actual && value <= sensor.CalibrationPoints[i].Actual)
                 {
                     return sensor.CalibrationPoints[i].Reference;
                 }

@@ -16,12 +16,12 @@ namespace DPFilterTester.Data
             xmlDocument = new XmlDocument();
             xmlDocument.XmlResolver = null;
             xmlDocument.Load("Files\\CommunicationSettings.xml");
-            foreach(XmlNode node in xmlDocument.DocumentElement)
+            foreach(XmlNode node in xmlDocument.DocumentElement.SelectNodes("*"))
             {
-                ComSetting.Add("BaudRate", node["BaudRate"].InnerText);
-                ComSetting.Add("DataBits", node["DataBits"].InnerText);
-                ComSetting.Add("Parity", node["Parity"].InnerText);
-                ComSetting.Add("StopBits", node["StopBits"].InnerText);
+                ComSetting["BaudRate"] = node["BaudRate"].InnerText;
+                ComSetting["DataBits"] = node["DataBits"].InnerText;
+                ComSetting["Parity"] = node["Parity"].InnerText;
+                ComSetting["StopBits"] = node["StopBits"].InnerText;
             }
         }
 
