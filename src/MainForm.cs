@@ -674,7 +674,7 @@ namespace DPFilterTester
         {
             switch (command)
             {
-                case 97:
+                case Commands.CMD_MEASURE_VALUES:
 
                     for (int i = 0; i < (dataSize / 2); i = i + 2)
                     {
@@ -861,7 +861,7 @@ namespace DPFilterTester
             byte[] data = new byte[2];
             data[0] = 0;
             data[1] = 12;
-            pcbCommandsFormatter.Send(52, data, 2);
+            pcbCommandsFormatter.Send(Commands.TCM_CMD_SET_OUTPUTS, data, 2);
         }
 
         void DisableFanAndHeaterCommand()
@@ -869,7 +869,7 @@ namespace DPFilterTester
             byte[] data = new byte[2];
             data[0] = 0;
             data[1] = 0;
-            pcbCommandsFormatter.Send(52, data, 2);
+            pcbCommandsFormatter.Send(Commands.TCM_CMD_SET_OUTPUTS, data, 2);
         }
 
         void RunFanCommand()
@@ -877,7 +877,7 @@ namespace DPFilterTester
             byte[] data = new byte[2];
             data[0] = 0;
             data[1] = 4;
-            pcbCommandsFormatter.Send(52, data, 2);
+            pcbCommandsFormatter.Send(Commands.TCM_CMD_SET_OUTPUTS, data, 2);
         }
         #endregion
         #region Grapf Support fuctions

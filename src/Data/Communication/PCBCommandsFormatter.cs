@@ -138,7 +138,7 @@ namespace DPFilterTester.Data.Communication
             }
 
             //CRC
-            buf[3 + datasize] = GetCRC(buf, (byte)(3 + (byte)datasize));
+            buf[3 + datasize] = GetCRC(buf, (byte)(3 + datasize));
 
             serialPort.Write(buf, 0, (byte)(datasize + 4));
 
@@ -157,7 +157,7 @@ namespace DPFilterTester.Data.Communication
             }
 
             //CRC
-            buf[3 + datasize] = GetCRC(buf, (byte)(3 + (byte)datasize));
+            buf[3 + datasize] = GetCRC(buf, (byte)(3 + datasize));
 
             serialPort.Write(buf, 0, (byte)(datasize + 4));
 
@@ -165,8 +165,8 @@ namespace DPFilterTester.Data.Communication
 
         public byte GetCRC(byte[] buf, byte bufsize)
         {
-            byte crc = (byte)0;
-            int i = (int)0;
+            byte crc = 0;
+            int i = 0;
             for (; (bufsize--) > 0; i++)
             {
                 crc ^= buf[i];
