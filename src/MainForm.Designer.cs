@@ -34,7 +34,7 @@ namespace DPFilterTester
             this.BtnHeater1 = new System.Windows.Forms.Button();
             this.pbDPF = new System.Windows.Forms.PictureBox();
             this.tbPressureUnits = new System.Windows.Forms.TextBox();
-            this.tbPressureSensor = new System.Windows.Forms.PictureBox();
+            this.pbPressureSensor = new System.Windows.Forms.PictureBox();
             this.pbTemperatureSensor = new System.Windows.Forms.PictureBox();
             this.TbFlowValue = new System.Windows.Forms.TextBox();
             this.BtnFan1 = new System.Windows.Forms.Button();
@@ -99,7 +99,7 @@ namespace DPFilterTester
             this.TbCustomersFirstName = new DPFilterTester.Model.CueTextBox();
             this.menuBar.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbDPF)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tbPressureSensor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPressureSensor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbTemperatureSensor)).BeginInit();
             this.tabControl.SuspendLayout();
             this.pageConnection.SuspendLayout();
@@ -249,17 +249,17 @@ namespace DPFilterTester
             this.tbPressureUnits.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.myToolTip.SetToolTip(this.tbPressureUnits, "Czujnik ciśnienia");
             // 
-            // tbPressureSensor
+            // pbPressureSensor
             // 
-            this.tbPressureSensor.BackgroundImage = global::DPFilterTester.Properties.Resources.pressure_sensor;
-            this.tbPressureSensor.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.tbPressureSensor.Location = new System.Drawing.Point(503, 12);
-            this.tbPressureSensor.Margin = new System.Windows.Forms.Padding(0);
-            this.tbPressureSensor.Name = "tbPressureSensor";
-            this.tbPressureSensor.Size = new System.Drawing.Size(47, 35);
-            this.tbPressureSensor.TabIndex = 0;
-            this.tbPressureSensor.TabStop = false;
-            this.myToolTip.SetToolTip(this.tbPressureSensor, "Czujnik ciśnienia");
+            this.pbPressureSensor.BackgroundImage = global::DPFilterTester.Properties.Resources.pressure_sensor;
+            this.pbPressureSensor.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pbPressureSensor.Location = new System.Drawing.Point(503, 12);
+            this.pbPressureSensor.Margin = new System.Windows.Forms.Padding(0);
+            this.pbPressureSensor.Name = "pbPressureSensor";
+            this.pbPressureSensor.Size = new System.Drawing.Size(47, 35);
+            this.pbPressureSensor.TabIndex = 0;
+            this.pbPressureSensor.TabStop = false;
+            this.myToolTip.SetToolTip(this.pbPressureSensor, "Czujnik ciśnienia");
             // 
             // pbTemperatureSensor
             // 
@@ -683,7 +683,7 @@ namespace DPFilterTester
             this.gbScheme.Controls.Add(this.pbDPF);
             this.gbScheme.Controls.Add(this.tbTemperatureValue);
             this.gbScheme.Controls.Add(this.tbPressureValue);
-            this.gbScheme.Controls.Add(this.tbPressureSensor);
+            this.gbScheme.Controls.Add(this.pbPressureSensor);
             this.gbScheme.Controls.Add(this.pbTemperatureSensor);
             this.gbScheme.Controls.Add(this.pipe7);
             this.gbScheme.Controls.Add(this.pipe6);
@@ -1043,7 +1043,7 @@ namespace DPFilterTester
             this.menuBar.ResumeLayout(false);
             this.menuBar.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbDPF)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tbPressureSensor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPressureSensor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbTemperatureSensor)).EndInit();
             this.tabControl.ResumeLayout(false);
             this.pageConnection.ResumeLayout(false);
@@ -1082,7 +1082,7 @@ namespace DPFilterTester
         private System.Windows.Forms.GroupBox gbScheme;
         private System.Windows.Forms.Button BtnHeater1;
         private System.Windows.Forms.PictureBox pbDPF;
-        private System.Windows.Forms.PictureBox tbPressureSensor;
+        private System.Windows.Forms.PictureBox pbPressureSensor;
         private System.Windows.Forms.PictureBox pbTemperatureSensor;
         private System.Windows.Forms.TextBox pipe7;
         private System.Windows.Forms.TextBox pipe6;

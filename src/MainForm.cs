@@ -833,10 +833,10 @@ namespace DPFilterTester
 
         #region Data Comparer
 
-        private void AssignActualValues(XDate time, int analogChannelsValue, int count)
+        private void AssignActualValues(XDate time, int analogChannelsValue, int sensorIndex)
         {
-            sensors[count].ActualValue = Interpolation.CalculateInterpolation(analogChannelsValue, sensors[count]);
-            sensors[count].ActualTime = time;
+            sensors[sensorIndex].ActualValue = Interpolation.CalculateInterpolation(analogChannelsValue, sensors[sensorIndex]);
+            sensors[sensorIndex].ActualTime = time;
         }
 
 

@@ -74,14 +74,14 @@ namespace DPFilterTester.Data
             sensor1.CalibrationPoints.Add(new ReferencePoint() { Actual = 1, Reference = 1 });
 
             Sensor sensor2 = new Sensor();
-            sensor2.Normname = "Czujnik ciśnienia";;
+            sensor2.Normname = "Czujnik ciśnienia";
             sensor2.Units = "bar";
             sensor2.SensorType = "Bosch";
             sensor2.CalibrationPoints = new List<ReferencePoint>();
             sensor2.CalibrationPoints.Add(new ReferencePoint() { Actual = 0, Reference = 0 });
             sensor2.CalibrationPoints.Add(new ReferencePoint() { Actual = 1, Reference = 1 });
             Sensor sensor3 = new Sensor();
-            sensor3.Normname = "Czujnik temperatury";;
+            sensor3.Normname = "Czujnik temperatury";
             sensor3.Units = "st. C";
             sensor3.SensorType = "Termopara";
             sensor3.CalibrationPoints = new List<ReferencePoint>();

@@ -26,7 +26,7 @@ namespace DPFilterTester.Views
             dgvPoints.Columns.Add("Actual", "Wartość odczytana");
             dgvPoints.Columns.Add("Reference", "Wartość wzorcowa");
 
-            cbSensors.Items.AddRange(sensors.Select(sensor => (object)sensor.Normname).ToArray());
+            cbSensors.Items.AddRange(sensors.Select(sensor => sensor.Normname).ToArray());
             if (cbSensors.Items.Count > 0)
             {
                 cbSensors.SelectedIndex = 0;
